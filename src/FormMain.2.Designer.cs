@@ -1,10 +1,5 @@
 namespace SocketClient {
     public partial class FormMain {
-        /// <summary>
-        /// 必需的设计器变量。
-        /// </summary>
-        private System.ComponentModel.IContainer components;
-
         #region Windows 窗体设计器生成的代码
 
         /// <summary>
