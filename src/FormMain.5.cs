@@ -33,6 +33,8 @@ namespace SocketClient
             BaudRateCbx.SelectedIndex = 1;
             uiCurFsmLinkDetect = CONST_UINT_LINK_DETECT_NO_CONNECT;
             vsetLinkState(uiCurFsmLinkDetect);
+            // The counters start from 0, so vCntAccumulation counts the first command as 1.
+            tbxCmdCnt.Text = tbxCmdOkCnt.Text = tbxCmdErrCnt.Text = tbxEventPauseCnt.Text = tbxEventEndCnt.Text = "0";
         }
 
         //Client及心跳定时器初始化

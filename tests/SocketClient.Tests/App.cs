@@ -31,7 +31,7 @@ namespace SocketClient.Tests
             ui.IsBackground = true;
             ui.Start();
             Until(() => Application.OpenForms.OfType<FormMain>().Any(f => f.IsHandleCreated && f.Visible), "the main window");
-            Form = Application.OpenForms.OfType<FormMain>().First();
+            Form = Application.OpenForms.OfType<FormMain>().Last();
         }
 
         public static void Until(Func<bool> done, string what, int ms = 5000)
@@ -44,8 +44,16 @@ namespace SocketClient.Tests
             }
         }
 
-        public T On<T>(Func<T> f) { return (T)Form.Invoke(f); }
-        public void On(Action a) { Form.Invoke(a); }
+        /// <summary>Runs on the UI thread; a message box left open there fails the test instead of hanging it.</summary>
+        public T On<T>(Func<T> f)
+        {
+            if (!Form.InvokeRequired) return f();
+            IAsyncResult call = Form.BeginInvoke(f);
+            if (!call.AsyncWaitHandle.WaitOne(10000)) throw new TimeoutException("the form did not answer: a message box open?");
+            return (T)Form.EndInvoke(call);
+        }
+
+        public void On(Action a) { On(() => { a(); return 0; }); }
 
         public T Get<T>(string name) { return (T)typeof(FormMain).GetField(name, Any).GetValue(Form); }
         public string Text(string name) { return On(() => Get<Control>(name).Text); }
