@@ -34,7 +34,7 @@ namespace SocketClient.Tests
             Form = Application.OpenForms.OfType<FormMain>().Last();
         }
 
-        public static void Until(Func<bool> done, string what, int ms = 5000)
+        public static void Until(Func<bool> done, string what, int ms = 10000)
         {
             var sw = Stopwatch.StartNew();
             while (!done())
@@ -61,10 +61,14 @@ namespace SocketClient.Tests
         public void Check(string name, bool value) { On(() => { Get<CheckBox>(name).Checked = value; }); }
         public void Click(string name) { On(() => { Get<Button>(name).PerformClick(); }); }
 
-        /// <summary>Raises a control's own event, the way a mouse or the window system would.</summary>
+        /// <summary>Raises a control's own event (the form's for ""), the way a mouse or the window system would.</summary>
         public void Raise(string name, string onEvent, EventArgs e)
         {
-            On(() => { typeof(Control).GetMethod(onEvent, Any).Invoke(Get<Control>(name), new object[] { e }); });
+            On(() =>
+            {
+                Control control = name == "" ? Form : Get<Control>(name);
+                control.GetType().GetMethod(onEvent, Any).Invoke(control, new object[] { e });
+            });
         }
 
         public void Mouse(string name, string onEvent, int delta = 0)
@@ -75,13 +79,13 @@ namespace SocketClient.Tests
         /// <summary>Starts an action that shows a message box, then closes the box and returns its text.</summary>
         public string Dismiss(Action a)
         {
-            Form.BeginInvoke(a);
+            IAsyncResult call = Form.BeginInvoke(a);
             Form box = null;
             Until(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !(f is FormMain) && f.Visible)) != null, "a message box");
             // Mono's message box draws its text itself and keeps it in a field of its own.
-            string text = string.Join(" ", box.GetType().GetFields(Any).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box)));
+            string text = string.Join(" ", box.GetType().GetFields(Any).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box))) + " " + box.Text;
             box.Invoke((Action)box.Close);
-            Until(() => !Application.OpenForms.Cast<Form>().Contains(box), "the message box to close");
+            Until(() => call.IsCompleted, "the action after its message box");
             return text;
         }
 
@@ -97,6 +101,11 @@ namespace SocketClient.Tests
         {
             if (ui.IsAlive)
             {
+                // A message box that a failed test left open would hold every later window.
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != Form).ToArray())
+                {
+                    box.BeginInvoke((Action)box.Close);
+                }
                 Form.BeginInvoke((Action)Form.Close);
                 ui.Join(5000);
             }

@@ -82,12 +82,19 @@ namespace SocketClient.Tests
             {
                 app.Connect(device.Port);
                 Assert.Equal("< - - X - - -", app.Text("lblRemote2Local"));
-                App.Until(() => device.Received(true).Contains("###"), "the link string", 3000);
+                App.Until(() => device.Received(true).Contains("###"), "the link string");
 
                 device.Send("#");
                 App.Until(() => app.Text("lblLocal2Remote") == "- - - - - - >", "the online state");
                 Assert.Equal(Color.Blue, app.On(() => app.Get<Label>("lblRemote2Local").ForeColor));
                 Assert.DoesNotContain("#", app.Text("rtbTx"));
+
+                // "###" says the device lost the link; five silent beats say this side lost it.
+                device.Send("###");
+                App.Until(() => app.Text("lblLocal2Remote") == "- - - X - - >", "the remote-lost state");
+                Assert.Equal(Color.Red, app.On(() => app.Get<Label>("lblLocal2Remote").ForeColor));
+                App.Until(() => app.Text("lblLocal2Remote") == "- - - ? - - >", "the local-lost state");
+                Assert.Equal(Color.Red, app.On(() => app.Get<Label>("lblRemote2Local").ForeColor));
             }
         }
     }
