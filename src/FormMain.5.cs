@@ -49,6 +49,8 @@ namespace SocketClient
         //心跳: 发送当前状态的链接字符串
         private void timerHeartBeat_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
+            // A beat queued just before a disconnect finds the connection gone.
+            if (!bIsConnected) return;
             // No link string for CONST_UINT_NUM_TO_HART_BEAT_LOST beats marks the link lost locally.
             if (Environment.TickCount - iReceiveLinkStrMs >= CONST_UINT_MS_HART_BEAT_COUNT * CONST_UINT_NUM_TO_HART_BEAT_LOST)
             {
