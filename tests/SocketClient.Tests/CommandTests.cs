@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -194,9 +195,23 @@ namespace SocketClient.Tests
                 device.Expect("CT+SETZERO();CT+TOZERO();");
                 App.Until(() => !app.On(() => app.Get<CheckBox>("cbxTxSend").Checked), "the script to end");
                 Assert.Equal("2", app.Text("tbxCmdCnt"));
+
+                // Tied to the end event, the next turn line waits for the device's TB_END.
+                app.Set("rtbTx", "CT+START(1,1,0,90,1,2);\nCT+START(0,1,0,90,1,2);");
+                app.On(() => { app.Get<RichTextBox>("rtbTx").SelectionStart = 0; });
+                app.Check("cbxRelationEventEnd", true);
+                app.Check("cbxTxSend", true);
+                device.Expect("CT+START(1,1,0,90,1,2);");
+                Thread.Sleep(1000);
+                Assert.DoesNotContain("CT+START", device.Received());
+                device.Send("CR+EVENT=TB_END;");
+                device.Expect("CT+START(0,1,0,90,1,2);");
+                App.Until(() => !app.On(() => app.Get<CheckBox>("cbxTxSend").Checked), "the script to end");
                 app.Click("btnTxClear");
                 Assert.Equal("", app.Text("rtbTx"));
 
+                App.Until(() => app.Text("tbxEventEndCnt") == "1", "the end event");
+                app.Click("btnRxClear");
                 app.Check("chbRxShowLinkStr", true);
                 device.Send("#CR+OK;");
                 App.Until(() => app.Text("rtbRx").Contains("#CR+OK;"), "the link string in RX");
