@@ -46,6 +46,12 @@ namespace SocketClient
                     // character per byte.
                     if (iRxCnt == 0) continue;
 
+                    // The read is handed to the form's thread, since Mono's text boxes are not safe
+                    // to change from this one. A read that was waiting when the link was closed is
+                    // dropped, so it cannot turn the link state back on.
+                    Invoke((MethodInvoker)delegate
+                    {
+                    if (!bIsConnected) return;
                     //ASCII解码显示RX区
                     sRx = Encoding.ASCII.GetString(bytBuffer).Substring(0, iRxCnt);
                     if(!cbxStopLinkDetect.Checked)//若心跳链接探测未被禁用
@@ -252,6 +258,7 @@ namespace SocketClient
                             break;
                         }
                     }
+                    });
 
                 }
                 catch (SocketException msg)//收到的数据有错误时是会报此异常

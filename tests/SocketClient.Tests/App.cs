@@ -29,9 +29,12 @@ namespace SocketClient.Tests
             ui = new Thread(() => typeof(FormMain).Assembly.EntryPoint.Invoke(null, null));
             ui.SetApartmentState(ApartmentState.STA);
             ui.IsBackground = true;
+            // A window of an earlier test may still be closing; this one is the window not open before.
+            FormMain[] before = Application.OpenForms.OfType<FormMain>().ToArray();
             ui.Start();
-            Until(() => Application.OpenForms.OfType<FormMain>().Any(f => f.IsHandleCreated && f.Visible), "the main window");
-            Form = Application.OpenForms.OfType<FormMain>().Last();
+            FormMain started = null;
+            Until(() => (started = Application.OpenForms.OfType<FormMain>().FirstOrDefault(f => !before.Contains(f) && f.IsHandleCreated && f.Visible)) != null, "the main window");
+            Form = started;
         }
 
         public static void Until(Func<bool> done, string what, int ms = 10000)

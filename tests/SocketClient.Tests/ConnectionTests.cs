@@ -35,10 +35,14 @@ namespace SocketClient.Tests
                 Assert.True(app.On(() => app.Get<Control>("grbDeviceInfo").Enabled));
                 Assert.False(app.On(() => app.Get<RadioButton>("rdbIpV4").Enabled));
 
+                // Replies fill the boxes on the form's own thread, not the receive thread.
+                bool offFormThread = false;
+                app.On(() => app.Get<Control>("tbxDeviceName").TextChanged += (s, e) => offFormThread |= app.Form.InvokeRequired);
                 app.Click("btnDeviceName");
                 device.Expect("CT+GETPN();");
                 device.Send("PN=Turntable-Stand-In;");
                 App.Until(() => app.Text("tbxDeviceName") == "Turntable-Stand-In", "the device name");
+                Assert.False(offFormThread);
 
                 app.Check("cbxConnect", false);
                 Assert.Equal(0, device.Peer.Receive(new byte[16]));
