@@ -23,7 +23,7 @@ namespace SocketClient
         //窗体初始状态
         private void InitializeForm()
         {
-            // The receive and script threads write to the controls directly.
+            // The script thread writes to the controls directly; the receive thread hands its work to this one.
             Control.CheckForIllegalCrossThreadCalls = false;
             rdbIpV4.Checked = true;
             tbxIp.Text = "192.168.181.181";
