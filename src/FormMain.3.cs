@@ -463,6 +463,7 @@ namespace SocketClient
                     {
                         ssSubKeys[ui] = (string)sKeyBase.GetValue(ssSubKeys[ui]);
                     }
+                    sKeyBase.Close();
                     // Default string sort, so "COM10" comes before "COM2".
                     System.Array.Sort(ssSubKeys);//系统提供方法，配合可变数组可以实现动态数组
                     for (uint ui = 0; ui < ssSubKeys.Length; ui++)

@@ -204,9 +204,12 @@ namespace SocketClient
                 System.Windows.Forms.MessageBox.Show("data IsNullOrEmpty ");
                 return;
             }
-            // The text must hold a whole number for Int32.Parse. The check above turns away only
-            // empty or blank text.
-            int font_val = Int32.Parse(RedTextEdit.Text.Trim());
+            // Text that is not a whole number is turned away like blank text.
+            if (!Int32.TryParse(RedTextEdit.Text.Trim(), out int font_val))
+            {
+                System.Windows.Forms.MessageBox.Show("data is not a number ");
+                return;
+            }
             // One notch moves the value by exactly one, whatever the size of e.Delta. A zero delta
             // counts as a downward turn.
             if (i_delta > 0)//前进
@@ -228,14 +231,14 @@ namespace SocketClient
 
             if (font_val >= 255)
             {
-                RedTextEdit.Text = "255";
+                font_val = 255;
             }
             if (font_val <= 0)
             {
-                RedTextEdit.Text = "0";
+                font_val = 0;
             }
-            // The stepped value is what the box finally shows. Steps stop at the ends, so 255 with
-            // wheel-up stays 255 and 0 with wheel-down stays 0.
+            // The stepped value, brought into 0..255, is what the box finally shows. Steps stop at
+            // the ends, so 255 with wheel-up stays 255 and 0 with wheel-down stays 0.
             RedTextEdit.Text = font_val.ToString();
         }
         private void GreenTextChange_MouseWheel(object sender, MouseEventArgs e)
@@ -247,7 +250,11 @@ namespace SocketClient
                 System.Windows.Forms.MessageBox.Show("data IsNullOrEmpty ");
                 return;
             }
-            int font_val = Int32.Parse(GreenTextEdit.Text.Trim());
+            if (!Int32.TryParse(GreenTextEdit.Text.Trim(), out int font_val))
+            {
+                System.Windows.Forms.MessageBox.Show("data is not a number ");
+                return;
+            }
 
             if (i_delta > 0)//前进
             {
@@ -268,11 +275,11 @@ namespace SocketClient
 
             if (font_val >= 255)
             {
-                GreenTextEdit.Text = "255";
+                font_val = 255;
             }
             if (font_val <= 0)
             {
-                GreenTextEdit.Text = "0";
+                font_val = 0;
             }
             GreenTextEdit.Text = font_val.ToString();
         }
@@ -286,7 +293,11 @@ namespace SocketClient
                 System.Windows.Forms.MessageBox.Show("data IsNullOrEmpty ");
                 return;
             }
-            int font_val = Int32.Parse(BlueTextEdit.Text.Trim());
+            if (!Int32.TryParse(BlueTextEdit.Text.Trim(), out int font_val))
+            {
+                System.Windows.Forms.MessageBox.Show("data is not a number ");
+                return;
+            }
             if (i_delta > 0)//前进
             {
                 if (font_val < 255)
@@ -306,11 +317,11 @@ namespace SocketClient
 
             if (font_val >= 255)
             {
-                BlueTextEdit.Text = "255";
+                font_val = 255;
             }
             if (font_val <= 0)
             {
-                BlueTextEdit.Text = "0";
+                font_val = 0;
             }
             BlueTextEdit.Text = font_val.ToString();
         }
@@ -340,6 +351,11 @@ namespace SocketClient
             if (string.IsNullOrEmpty(BlueTextEdit.Text.Trim()))
             {
                 System.Windows.Forms.MessageBox.Show("data IsNullOrEmpty ");
+                return;
+            }
+            if (!Int32.TryParse(RedTextEdit.Text.Trim(), out _) || !Int32.TryParse(GreenTextEdit.Text.Trim(), out _) || !Int32.TryParse(BlueTextEdit.Text.Trim(), out _))
+            {
+                System.Windows.Forms.MessageBox.Show("data is not a number ");
                 return;
             }
             // Each check parses the box again, so an upper clamp is written back before the lower
@@ -408,6 +424,11 @@ namespace SocketClient
             if (string.IsNullOrEmpty(BlueTextEdit.Text.Trim()))
             {
                 System.Windows.Forms.MessageBox.Show("data IsNullOrEmpty ");
+                return;
+            }
+            if (!Int32.TryParse(RedTextEdit.Text.Trim(), out _) || !Int32.TryParse(GreenTextEdit.Text.Trim(), out _) || !Int32.TryParse(BlueTextEdit.Text.Trim(), out _))
+            {
+                System.Windows.Forms.MessageBox.Show("data is not a number ");
                 return;
             }
             // These clamps match those in Config_Color, so both paths send the same values for the

@@ -144,12 +144,17 @@ namespace SocketClient.Tests
                 Assert.Equal("255", app.Text("GreenTextEdit"));
                 app.Mouse("BlueTextEdit", "OnMouseWheel", -120);
                 Assert.Equal("254", app.Text("BlueTextEdit"));
+                app.Set("BlueTextEdit", "12x");
+                Assert.Contains("not a number", app.Dismiss(() => app.Mouse("BlueTextEdit", "OnMouseWheel", 120)));
+                Assert.Contains("not a number", app.Dismiss(() => app.Click("ConfigColor")));
+                Assert.Equal("12x", app.Text("BlueTextEdit"));
 
                 app.Set("RedTextEdit", "300");
                 app.Set("GreenTextEdit", "-5");
                 app.Set("BlueTextEdit", "128");
                 app.Click("ConfigColor");
                 device.Expect("CT+SetRGBColor(255,0,128);");
+                Assert.Equal("1", app.Text("tbxCmdCnt"));
                 Assert.Equal("255", app.Text("RedTextEdit"));
                 Assert.Equal("0", app.Text("GreenTextEdit"));
 
