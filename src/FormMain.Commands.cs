@@ -63,22 +63,20 @@ namespace SocketClient
                         // lost.
                         if ((sRx.Length - sRxTemp.Length) / CONST_STR_LINK_DETECT_LOST.Length > 0)
                         {
-                            // Link states used here are 1 for detection disabled, 2 for waiting
-                            // for a heartbeat, 3 for online and 4 for lost.
-                            uiCurFsmLinkDetect = 4;//心跳链接丢失
+                            uiCurFsmLinkDetect = CONST_UINT_LINK_DETECT_CONNECT_DETECT_REMOTE_FAIL;//心跳链接丢失
                             vsetLinkState(uiCurFsmLinkDetect);
                             iReceiveLinkStrMs = Environment.TickCount;
                         }
-                        sRxShow = sRxTemp.Replace("#", "");//心跳链接心跳起始标识
+                        sRxShow = sRxTemp.Replace(CONST_STR_LINK_DETECT_NOMAL, "");//心跳链接心跳起始标识
 
                         // The same count is taken for '#'. Any '#' means the link is online. The
                         // state is only set on a change, so vsetLinkState is not called for every
                         // heartbeat, but the timestamp is refreshed each time.
-                        if ((sRxTemp.Length - sRxShow.Length) / "#".Length > 0)//心跳在线
+                        if ((sRxTemp.Length - sRxShow.Length) / CONST_STR_LINK_DETECT_NOMAL.Length > 0)//心跳在线
                         {
-                            if(uiCurFsmLinkDetect != 3)
+                            if(uiCurFsmLinkDetect != CONST_UINT_LINK_DETECT_CONNECT_DETECT_NOMAL)
                             {
-                                uiCurFsmLinkDetect = 3;//心跳链接在线
+                                uiCurFsmLinkDetect = CONST_UINT_LINK_DETECT_CONNECT_DETECT_NOMAL;//心跳链接在线
                                 vsetLinkState(uiCurFsmLinkDetect);
                             }
                             iReceiveLinkStrMs = Environment.TickCount;
@@ -137,7 +135,7 @@ namespace SocketClient
                             // one name is a prefix of another, the longer one must come first. The
                             // index found is the case number in the switch below, and the
                             // comparison is case-sensitive.
-                            for (i = 0; i < 9; i++)//判断是否含有返回信息头
+                            for (i = 0; i < CONST_INT_RETURN_INFO_NUM_TOTAL; i++)//判断是否含有返回信息头
                             {
                                 if (string.Compare(sCmpReturn, 0, saReturnInfo[i].sName, 0, saReturnInfo[i].iNameLength, false) == 0)
                                 {
@@ -145,9 +143,9 @@ namespace SocketClient
                                     break;
                                 }
                             }
-                            // When i reaches 9, no known header matched, and the reply is
-                            // discarded without being counted.
-                            if (i < 9)
+                            // When i reaches CONST_INT_RETURN_INFO_NUM_TOTAL, no known header
+                            // matched, and the reply is discarded without being counted.
+                            if (i < CONST_INT_RETURN_INFO_NUM_TOTAL)
                             {
                                 string[] sSplitArray = sCmpReturn.Split(',');//分割返回信息为字符串数组
                                 sCmpReturn = "";    //防止出现返回匹配错误，导致命令头未被清除，影响下一次返回信息处理
@@ -160,17 +158,17 @@ namespace SocketClient
 
                                 switch (i)
                                 {
-                                    case 0://成功
+                                    case CONST_INT_RETURN_INFO_NUM_OK://成功
                                         vCntAccumulation(tbxCmdOkCnt);
                                         break;
-                                    case 1://失败，%0:错误码
+                                    case CONST_INT_RETURN_INFO_NUM_ERR://失败，%0:错误码
                                         vCntAccumulation(tbxCmdErrCnt);
                                         tbxCurErr.Text = sSplitArray[0];
                                         break;
-                                    case 2://暂停
+                                    case CONST_INT_RETURN_INFO_NUM_EVENT_PAUSE://暂停
                                         vCntAccumulation(tbxEventPauseCnt);
                                         break;
-                                    case 3://结束事件
+                                    case CONST_INT_RETURN_INFO_NUM_EVENT_END://结束事件
                                         vCntAccumulation(tbxEventEndCnt);
                                         // The end-event time is only recorded while a script runs
                                         // in auto mode tied to end events. rtbTxSendData waits on
@@ -187,25 +185,25 @@ namespace SocketClient
                                             }
                                         }
                                         break;
-                                    case 4://设备名,%0:设备名
+                                    case CONST_INT_RETURN_INFO_NUM_PN://设备名,%0:设备名
                                         tbxDeviceName.Text = sSplitArray[0];
                                         break;
-                                    case 5://设备唯一标识,%0:设备唯一标识
+                                    case CONST_INT_RETURN_INFO_NUM_EBC://设备唯一标识,%0:设备唯一标识
                                         tbxDeviceID.Text = sSplitArray[0];
                                         break;
-                                    case 6://固件版本号,%0:固件版本号
+                                    case CONST_INT_RETURN_INFO_NUM_FWV://固件版本号,%0:固件版本号
                                         tbxFWVersion.Text = sSplitArray[0];
                                         break;
                                     // Index 1 is read, so table entry 7 must require at least 2
                                     // parameters.
-                                    case 7://转台速度信息,%0+:转台速度信息
+                                    case CONST_INT_RETURN_INFO_NUM_TBSPEED://转台速度信息,%0+:转台速度信息
                                         tbxSpeedTotal.Text = sSplitArray[0];
                                         tbxSpeedCurrent.Text = sSplitArray[1];
                                         break;
                                     // Indexes 0 to 5 are read, so table entry 8 must require 6
                                     // parameters. A shorter reply would otherwise throw
                                     // IndexOutOfRangeException here.
-                                    case 8://转台当前配置,%0~%5:转台当前配置
+                                    case CONST_INT_RETURN_INFO_NUM_TBCONFIG://转台当前配置,%0~%5:转台当前配置
                                         if (string.Equals(sSplitArray[0], RO_STR_CT_PARA_DIR_LEFT))
                                         {
                                             tbxDirection.Text = sSplitArray[0] + "(Left)";
@@ -481,14 +479,14 @@ namespace SocketClient
             {
                 sCommandTx += RO_STR_CT_PARA_BOOL_FALSE;
                 bIsStopLinkDetect = true;//禁用心跳链接探测
-                uiCurFsmLinkDetect = 1;//禁用心跳链接探测
+                uiCurFsmLinkDetect = CONST_UINT_LINK_DETECT_CONNECT_NO_DETECT;//禁用心跳链接探测
                 vsetLinkState(uiCurFsmLinkDetect);
             }
             else
             {
                 sCommandTx += RO_STR_CT_PARA_BOOL_TRUE;
                 bIsStopLinkDetect = false;//启用心跳链接探测
-                uiCurFsmLinkDetect = 2;//开始链接心跳探测，等待心跳链接响应
+                uiCurFsmLinkDetect = CONST_UINT_LINK_DETECT_CONNECT_DETECT_LOCAL_FAIL;//开始链接心跳探测，等待心跳链接响应
                 vsetLinkState(uiCurFsmLinkDetect);
             }
             sCommandTx += RO_STR_CT_COMP_BRACKET_RIGHT;
@@ -502,9 +500,9 @@ namespace SocketClient
         private void btnDeviceName_Click(object sender, EventArgs e)
         {
             if (!bCheckConnect()) return;
-            // The field for reply case 4 is cleared first, so a stale value does not remain if no
-            // reply arrives. The number must match the receive switch.
-            vReturnInfoInit(4);
+            // The field for the PN reply is cleared first, so a stale value does not remain if no
+            // reply arrives.
+            vReturnInfoInit(CONST_INT_RETURN_INFO_NUM_PN);
             if (sCommandTx != null) sCommandTx = sCommandTx.Remove(0);
             sCommandTx += RO_STR_CT_NAME_GETPN;
             sCommandTx += RO_STR_CT_COMP_BRACKET_LEFT;
@@ -518,7 +516,7 @@ namespace SocketClient
         private void btnDeviceID_Click(object sender, EventArgs e)
         {
             if (!bCheckConnect()) return;
-            vReturnInfoInit(5);
+            vReturnInfoInit(CONST_INT_RETURN_INFO_NUM_EBC);
             if (sCommandTx != null) sCommandTx = sCommandTx.Remove(0);
             sCommandTx += RO_STR_CT_NAME_GETEBC;
             sCommandTx += RO_STR_CT_COMP_BRACKET_LEFT;
@@ -532,7 +530,7 @@ namespace SocketClient
         private void tbnFirmwareVersion_Click(object sender, EventArgs e)
         {
             if (!bCheckConnect()) return;
-            vReturnInfoInit(6);
+            vReturnInfoInit(CONST_INT_RETURN_INFO_NUM_FWV);
             if (sCommandTx != null) sCommandTx = sCommandTx.Remove(0);
             sCommandTx += RO_STR_CT_NAME_GETFWV;
             sCommandTx += RO_STR_CT_COMP_BRACKET_LEFT;
@@ -546,7 +544,7 @@ namespace SocketClient
         private void gbxSpeed_MouseCaptureChanged(object sender, EventArgs e)
         {
             if (!bCheckConnect()) return;
-            vReturnInfoInit(7);
+            vReturnInfoInit(CONST_INT_RETURN_INFO_NUM_TBSPEED);
             if (sCommandTx != null) sCommandTx = sCommandTx.Remove(0);
             sCommandTx += RO_STR_CT_NAME_GETTBSPEED;
             sCommandTx += RO_STR_CT_COMP_BRACKET_LEFT;
@@ -560,7 +558,7 @@ namespace SocketClient
         private void gbxOtherConfig_MouseCaptureChanged(object sender, EventArgs e)
         {
             if (!bCheckConnect()) return;
-            vReturnInfoInit(8);
+            vReturnInfoInit(CONST_INT_RETURN_INFO_NUM_TBCONFIG);
             if (sCommandTx != null) sCommandTx = sCommandTx.Remove(0);
             sCommandTx += RO_STR_CT_NAME_GETTBCONFIG;
             sCommandTx += RO_STR_CT_COMP_BRACKET_LEFT;
@@ -685,20 +683,20 @@ namespace SocketClient
             // changes nothing.
             switch (iCmdNum)
             {
-                case 4://设备名
+                case CONST_INT_RETURN_INFO_NUM_PN://设备名
                     tbxDeviceName.Text = "";
                     break;
-                case 5://设备唯一标识
+                case CONST_INT_RETURN_INFO_NUM_EBC://设备唯一标识
                     tbxDeviceID.Text = "";
                     break;
-                case 6://固件版本
+                case CONST_INT_RETURN_INFO_NUM_FWV://固件版本
                     tbxFWVersion.Text = "";
                     break;
-                case 7://获取转台速度
+                case CONST_INT_RETURN_INFO_NUM_TBSPEED://获取转台速度
                     tbxSpeedCurrent.Text = "";
                     tbxSpeedTotal.Text = "";
                     break;
-                case 8://获取转台配置
+                case CONST_INT_RETURN_INFO_NUM_TBCONFIG://获取转台配置
                     tbxDirection.Text = "";
                     tbxModel.Text = "";
                     tbxShutter.Text = "";

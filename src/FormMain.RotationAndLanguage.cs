@@ -407,7 +407,7 @@ namespace SocketClient
                 rtbTx.Text = rtbTx.Text.Replace("###\n", "");
                 rtbTx.Text = rtbTx.Text.Replace("#\n", "");
                 rtbTx.Text = rtbTx.Text.Replace(CONST_STR_LINK_DETECT_LOST, "");
-                rtbTx.Text = rtbTx.Text.Replace("#", "");
+                rtbTx.Text = rtbTx.Text.Replace(CONST_STR_LINK_DETECT_NOMAL, "");
                 rtbTx.Focus();//这样控制到最后一行，最简洁，若在末尾增加额外语句，还是没能到终点
                 rtbTx.SelectionStart = rtbTx.Text.Length;
                 rtbTx.ScrollToCaret();
@@ -425,7 +425,7 @@ namespace SocketClient
                 rtbRx.Text = rtbRx.Text.Replace("###\n", "");
                 rtbRx.Text = rtbRx.Text.Replace("#\n", "");
                 rtbRx.Text = rtbRx.Text.Replace(CONST_STR_LINK_DETECT_LOST, "");
-                rtbRx.Text = rtbRx.Text.Replace("#", "");
+                rtbRx.Text = rtbRx.Text.Replace(CONST_STR_LINK_DETECT_NOMAL, "");
                 rtbRx.Focus();//这样控制到最后一行，最简洁，若在末尾增加额外语句，还是没能到终点
                 rtbRx.SelectionStart = rtbRx.Text.Length;
                 rtbRx.ScrollToCaret();
@@ -554,7 +554,7 @@ namespace SocketClient
             // which recomputes the degree in float, so 16 ends as "22.5" and that is the degree
             // fvStartCmd sends.
             cbxCircles.Text = uiCnt.ToString();
-            cbxSecond.Text = 4.ToString();
+            cbxSecond.Text = CONST_UINT_SHORTCUT_PAUSETIME_SEC.ToString();
             cbxTimes.Text = uiCnt.ToString();
             chbAutoShutter.Checked = true;
         }
