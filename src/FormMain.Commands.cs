@@ -374,9 +374,9 @@ namespace SocketClient
         /// <summary>
         /// Passing true locks the connection settings, and false unlocks them.
         /// </summary>
-        private void ctrlConnectRelevantReadonly(bool isEnable)
+        private void ctrlConnectRelevantReadonly(bool isReadonly)
         {
-            if (isEnable)
+            if (isReadonly)
             {
                 rdbIpV4.Enabled = false;
                 rdbCom.Enabled = false;

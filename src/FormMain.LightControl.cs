@@ -198,132 +198,127 @@ namespace SocketClient
         /// </summary>
         private void RedTextChange_MouseWheel(object sender, MouseEventArgs e)
         {
-            int i_delta = e.Delta;
             if (string.IsNullOrEmpty(RedTextEdit.Text.Trim()))
             {
                 System.Windows.Forms.MessageBox.Show("data IsNullOrEmpty ");
                 return;
             }
             // Text that is not a whole number is turned away like blank text.
-            if (!Int32.TryParse(RedTextEdit.Text.Trim(), out int font_val))
+            if (!Int32.TryParse(RedTextEdit.Text.Trim(), out int color_val))
             {
                 System.Windows.Forms.MessageBox.Show("data is not a number ");
                 return;
             }
             // One notch moves the value by exactly one, whatever the size of e.Delta. A zero delta
             // counts as a downward turn.
-            if (i_delta > 0)//前进
+            if (e.Delta > 0)//前进
             {
-                if (font_val < 255)
+                if (color_val < 255)
                 {
-                    font_val = font_val + 1;
+                    color_val = color_val + 1;
                 }
 
             }
             else
             {
-                if (font_val > 0)
+                if (color_val > 0)
                 {
-                    font_val = font_val - 1;
+                    color_val = color_val - 1;
                 }
             }
 
 
-            if (font_val >= 255)
+            if (color_val >= 255)
             {
-                font_val = 255;
+                color_val = 255;
             }
-            if (font_val <= 0)
+            if (color_val <= 0)
             {
-                font_val = 0;
+                color_val = 0;
             }
             // The stepped value, brought into 0..255, is what the box finally shows. Steps stop at
             // the ends, so 255 with wheel-up stays 255 and 0 with wheel-down stays 0.
-            RedTextEdit.Text = font_val.ToString();
+            RedTextEdit.Text = color_val.ToString();
         }
         private void GreenTextChange_MouseWheel(object sender, MouseEventArgs e)
         {
-            int i_delta = e.Delta;
-
             if (string.IsNullOrEmpty(GreenTextEdit.Text.Trim()))
             {
                 System.Windows.Forms.MessageBox.Show("data IsNullOrEmpty ");
                 return;
             }
-            if (!Int32.TryParse(GreenTextEdit.Text.Trim(), out int font_val))
+            if (!Int32.TryParse(GreenTextEdit.Text.Trim(), out int color_val))
             {
                 System.Windows.Forms.MessageBox.Show("data is not a number ");
                 return;
             }
 
-            if (i_delta > 0)//前进
+            if (e.Delta > 0)//前进
             {
-                if (font_val < 255)
+                if (color_val < 255)
                 {
-                    font_val = font_val + 1;
+                    color_val = color_val + 1;
                 }
 
             }
             else
             {
-                if (font_val > 0)
+                if (color_val > 0)
                 {
-                    font_val = font_val - 1;
+                    color_val = color_val - 1;
                 }
             }
 
 
-            if (font_val >= 255)
+            if (color_val >= 255)
             {
-                font_val = 255;
+                color_val = 255;
             }
-            if (font_val <= 0)
+            if (color_val <= 0)
             {
-                font_val = 0;
+                color_val = 0;
             }
-            GreenTextEdit.Text = font_val.ToString();
+            GreenTextEdit.Text = color_val.ToString();
         }
         private void BlueTextChange_MouseWheel(object sender, MouseEventArgs e)
         {
-
-            int i_delta = e.Delta;
 
             if (string.IsNullOrEmpty(BlueTextEdit.Text.Trim()))
             {
                 System.Windows.Forms.MessageBox.Show("data IsNullOrEmpty ");
                 return;
             }
-            if (!Int32.TryParse(BlueTextEdit.Text.Trim(), out int font_val))
+            if (!Int32.TryParse(BlueTextEdit.Text.Trim(), out int color_val))
             {
                 System.Windows.Forms.MessageBox.Show("data is not a number ");
                 return;
             }
-            if (i_delta > 0)//前进
+            if (e.Delta > 0)//前进
             {
-                if (font_val < 255)
+                if (color_val < 255)
                 {
-                    font_val = font_val + 1;
+                    color_val = color_val + 1;
                 }
 
             }
             else
             {
-                if (font_val > 0)
+                if (color_val > 0)
                 {
-                    font_val = font_val - 1;
+                    color_val = color_val - 1;
                 }
             }
 
 
-            if (font_val >= 255)
+            if (color_val >= 255)
             {
-                font_val = 255;
+                color_val = 255;
             }
-            if (font_val <= 0)
+            if (color_val <= 0)
             {
-                font_val = 0;
+                color_val = 0;
             }
-            BlueTextEdit.Text = font_val.ToString();
+            BlueTextEdit.Text = color_val.ToString();
         }
         /// <summary>
         /// Sends the red, green and blue boxes as one SetRGB command after bringing each into

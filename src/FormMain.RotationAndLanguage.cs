@@ -660,7 +660,7 @@ namespace SocketClient
         /// </summary>
         private void language_Click(object sender, EventArgs e)
         {
-            string SoftLanguage = language.Text.ToString();
+            string SoftLanguage = language.Text;
             if (SoftLanguage.Equals("中文"))
             {
                 language.ForeColor = Color.Green;
